@@ -22,6 +22,13 @@ namespace Windows_聚焦图片浏览器
 		}
 
 		#endregion
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			// 清空占位文字，未选择图片时保存按钮不做任何事
+			Label1.Text = "";
+			Label4.Text = "";
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void Timer1_Tick(object sender, EventArgs e)
 		{
@@ -95,6 +102,21 @@ namespace Windows_聚焦图片浏览器
 		{
 			// Selection handling is done in Timer3_Tick rather than here.
 			Timer3.Enabled = true;
+		}
+
+		private void Timer3_Tick(object sender, EventArgs e)
+		{
+			Timer3.Enabled = false;
+			// 点击空白处时没有选中项，保持原样
+			if (ListView1.SelectedItems.Count == 0)
+			{
+				return;
+			}
+			// 显示选中的图片、完整路径和大小
+			string file = Path.Combine(Application.StartupPath, "WSSPDATAIMAGE", ListView1.SelectedItems[0].Text);
+			PictureBox1.Image = Image.FromFile(file);
+			Label1.Text = file;
+			Label4.Text = "大小：" + Conversions.ToString(Math.Round(FileSystem.FileLen(file) / 1024.0, 2)) + " KB";
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
