@@ -157,7 +157,7 @@ namespace Windows_聚焦图片浏览器
 		public void SelectingAPictureShowsItsPathAndSize()
 		{
 			Preview();
-			string file = Path.Combine(Application.StartupPath, "WSSPDATAIMAGE", "1.png");
+			string file = Path.Combine(images, "1.png");
 			Assert.Equal(file, form.Label1.Text);
 			Assert.Equal("大小：146.48 KB", form.Label4.Text);
 			Assert.Equal(new Size(1920, 1080), form.PictureBox1.Image.Size);
