@@ -74,14 +74,19 @@ namespace Windows_聚焦图片浏览器
 				foreach (FileInfo file in folder.GetFiles("*.png"))
 				{
 					// 选择长宽符合设置的图片
-					if (Image.FromFile(file.FullName).Width == Conversions.ToDouble(TextBox2.Text) & Image.FromFile(file.FullName).Height == Conversions.ToDouble(TextBox3.Text))
+					// Each file is opened once and released after the check; the list keeps its own
+					// copy, as it draws the thumbnail later.
+					using (Image image = Image.FromFile(file.FullName))
 					{
-						// 将图片加入图片列表, 同时加入列表视图
-						ImageList1.Images.Add(Image.FromFile(file.FullName));
-						ListView1.Items.Add(file.Name);
-						// ImageList1 and ListView1 stay in step only because each match appends to
-						// both together, so the new item takes the last image index.
-						ListView1.Items[ListView1.Items.Count - 1].ImageIndex = ImageList1.Images.Count - 1;
+						if (image.Width == Conversions.ToDouble(TextBox2.Text) & image.Height == Conversions.ToDouble(TextBox3.Text))
+						{
+							// 将图片加入图片列表, 同时加入列表视图
+							ImageList1.Images.Add(new Bitmap(image));
+							ListView1.Items.Add(file.Name);
+							// ImageList1 and ListView1 stay in step only because each match appends to
+							// both together, so the new item takes the last image index.
+							ListView1.Items[ListView1.Items.Count - 1].ImageIndex = ImageList1.Images.Count - 1;
+						}
 					}
 				}
 			}
@@ -114,7 +119,10 @@ namespace Windows_聚焦图片浏览器
 			}
 			// 显示选中的图片、完整路径和大小
 			string file = Path.Combine(Application.StartupPath, "WSSPDATAIMAGE", ListView1.SelectedItems[0].Text);
+			// 释放先前显示的图片
+			Image previous = PictureBox1.Image;
 			PictureBox1.Image = Image.FromFile(file);
+			previous?.Dispose();
 			Label1.Text = file;
 			Label4.Text = "大小：" + Conversions.ToString(Math.Round(FileSystem.FileLen(file) / 1024.0, 2)) + " KB";
 		}

@@ -168,6 +168,13 @@ namespace Windows_聚焦图片浏览器
 			Pump(() => !form.Timer3.Enabled);
 			Assert.False(form.Timer3.Enabled);
 			Assert.Equal(file, form.Label1.Text);
+
+			// A second click shows the picture again and releases the one shown before.
+			Image shown = form.PictureBox1.Image;
+			form.ListView1.Items[0].Selected = true;
+			Pump(() => form.PictureBox1.Image != shown);
+			Assert.Equal(new Size(1920, 1080), form.PictureBox1.Image.Size);
+			Assert.Throws<ArgumentException>(() => shown.Width);
 		}
 
 		[Fact]
