@@ -151,7 +151,7 @@ namespace Windows_聚焦图片浏览器
 			{
 				ProjectData.SetProjectError(ex);
 				// Any copy failure is shown to the user instead of being thrown.
-				Interaction.MsgBox(Conversions.ToString(ex.Message), MsgBoxStyle.Critical, null);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
 				ProjectData.ClearProjectError();
 			}
 		}
